@@ -35,6 +35,11 @@ public class FuelScript : MonoBehaviour {
 	{
 		InAppFuel.showZone("YOUR_GAME_ID", "YOUR_GAME_KEY",playerId,2,"CoinsTest");
 	}
+
+	void Scratch()
+	{
+		InAppFuel.showZone("YOUR_GAME_ID", "YOUR_GAME_KEY",playerId,1,"CoinsTest");
+	}
 	
 
 	
